@@ -1,0 +1,6 @@
+CREATE TABLE SilverlightDesktopLog (
+    LogID INTEGER PRIMARY KEY AUTOINCREMENT,
+    LogDate DATETIME NOT NULL,
+    UserName NVARCHAR(50) NULL,
+    LogDescription NVARCHAR(250) NOT NULL
+);
