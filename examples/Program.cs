@@ -1,8 +1,11 @@
 using System;
+using System.ComponentModel;
+using System.Threading;
+using SilverlightNotepad.SilverlightNotepadWebService;
 
 /// <summary>
 /// Does the host's part for each module from the command line:
-/// log [USER] TEXT.
+/// log [USER] TEXT; save PORTAL MODULE USER PASSWORD TEXT; load PORTAL MODULE USER PASSWORD.
 /// </summary>
 public static class Program
 {
@@ -16,11 +19,51 @@ public static class Program
         {
             ApplicationLog.AddToLog(args[1], args[2]);
         }
+        else if (args.Length == 6 && args[0] == "save")
+        {
+            SilverlightNotepadWebServiceSoapClient client = new SilverlightNotepadWebServiceSoapClient();
+            ManualResetEvent completed = new ManualResetEvent(false);
+            client.SaveNotepadContentsCompleted += (sender, e) =>
+            {
+                Print(e, () => "saved");
+                completed.Set();
+            };
+            client.SaveNotepadContentsAsync(int.Parse(args[1]), int.Parse(args[2]), int.Parse(args[3]), args[4], args[5]);
+            completed.WaitOne();
+        }
+        else if (args.Length == 5 && args[0] == "load")
+        {
+            SilverlightNotepadWebServiceSoapClient client = new SilverlightNotepadWebServiceSoapClient();
+            ManualResetEvent completed = new ManualResetEvent(false);
+            client.GetNotepadContentsCompleted += (sender, e) =>
+            {
+                Print(e, () => e.Result);
+                completed.Set();
+            };
+            client.GetNotepadContentsAsync(int.Parse(args[1]), int.Parse(args[2]), int.Parse(args[3]), args[4]);
+            completed.WaitOne();
+        }
         else
         {
-            Console.Error.WriteLine("usage: log [USER] TEXT");
+            Console.Error.WriteLine("usage: log [USER] TEXT | save PORTAL MODULE USER PASSWORD TEXT | load PORTAL MODULE USER PASSWORD");
             return 2;
         }
-        return 0;
+        return Environment.ExitCode;
+    }
+
+    /// <summary>
+    /// Prints what a call gave back, or its error.
+    /// </summary>
+    private static void Print(AsyncCompletedEventArgs e, Func<string> Result)
+    {
+        if (e.Error != null)
+        {
+            Console.WriteLine(e.Error.Message);
+            Environment.ExitCode = 1;
+        }
+        else
+        {
+            Console.WriteLine(Result() ?? "(nothing)");
+        }
     }
 }
