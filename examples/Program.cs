@@ -1,11 +1,14 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Threading;
 using SilverlightNotepad.SilverlightNotepadWebService;
+using WhoAmI.WhoamI;
 
 /// <summary>
 /// Does the host's part for each module from the command line:
-/// log [USER] TEXT; save PORTAL MODULE USER PASSWORD TEXT; load PORTAL MODULE USER PASSWORD.
+/// log [USER] TEXT; save PORTAL MODULE USER PASSWORD TEXT; load PORTAL MODULE USER PASSWORD;
+/// whoami PORTAL MODULE USER PASSWORD.
 /// </summary>
 public static class Program
 {
@@ -43,9 +46,16 @@ public static class Program
             client.GetNotepadContentsAsync(int.Parse(args[1]), int.Parse(args[2]), int.Parse(args[3]), args[4]);
             completed.WaitOne();
         }
+        else if (args.Length == 5 && args[0] == "whoami")
+        {
+            WhoAmISoap client = new ChannelFactory<WhoAmISoap>("WhoAmISoap").CreateChannel();
+            WhoIAmRequest request = new WhoIAmRequest(new WhoIAmRequestBody(int.Parse(args[1]), int.Parse(args[2]), int.Parse(args[3]), args[4]));
+            UserInfo user = client.EndWhoIAm(client.BeginWhoIAm(request, null, null)).Body.WhoIAmResult;
+            Console.WriteLine(user == null ? "The user is not known." : user.UserName + ": " + string.Join(", ", user.Roles));
+        }
         else
         {
-            Console.Error.WriteLine("usage: log [USER] TEXT | save PORTAL MODULE USER PASSWORD TEXT | load PORTAL MODULE USER PASSWORD");
+            Console.Error.WriteLine("usage: log [USER] TEXT | save PORTAL MODULE USER PASSWORD TEXT | load PORTAL MODULE USER PASSWORD | whoami PORTAL MODULE USER PASSWORD");
             return 2;
         }
         return Environment.ExitCode;

@@ -7,6 +7,7 @@ using System.Configuration;
 using System.IO;
 using System.ServiceModel;
 using System.Threading;
+using WhoAmI.WhoamI;
 
 namespace Stubs
 {
@@ -20,11 +21,18 @@ namespace Stubs
         void SaveNotepadContents(int PortalID, int ModuleId, int UserID, string Password, string NotepadContents);
     }
 
+    [ServiceContract(Namespace = "http://SilverlightDesktop.net/")]
+    public interface WhoAmISoap
+    {
+        [OperationContract(Action = "http://SilverlightDesktop.net/WhoIAm")]
+        UserInfo WhoIAm(int PortalID, int ModuleId, int UserID, string Password);
+    }
+
     /// <summary>
     /// The web services: a wrong password gets nothing back and stores nothing.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-    public class WebServices : SilverlightNotepadWebServiceSoap
+    public class WebServices : SilverlightNotepadWebServiceSoap, WhoAmISoap
     {
         private readonly Dictionary<int, string[]> Users = new Dictionary<int, string[]>();
 
@@ -69,6 +77,21 @@ namespace Stubs
             }
         }
 
+        public UserInfo WhoIAm(int PortalID, int ModuleId, int UserID, string Password)
+        {
+            string[] user = User(UserID, Password);
+            if (user == null)
+            {
+                return null;
+            }
+            UserInfo userInfo = new UserInfo { UserName = user[1], Roles = new ArrayOfString() };
+            foreach (string role in user[3].Split(','))
+            {
+                userInfo.Roles.Add(role);
+            }
+            return userInfo;
+        }
+
         /// <summary>
         /// Opens the services at the BaseAddress of the running program's config.
         /// </summary>
@@ -77,6 +100,7 @@ namespace Stubs
             WebServices services = new WebServices(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "users.txt"));
             ServiceHost host = new ServiceHost(services, new Uri(ConfigurationManager.AppSettings["BaseAddress"]));
             host.AddServiceEndpoint(typeof(SilverlightNotepadWebServiceSoap), new BasicHttpBinding(), "SilverlightNotepadWebService.asmx");
+            host.AddServiceEndpoint(typeof(WhoAmISoap), new BasicHttpBinding(), "WhoAmI.asmx");
             host.Open();
             return host;
         }

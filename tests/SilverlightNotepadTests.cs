@@ -6,29 +6,17 @@ using SilverlightNotepad.SilverlightNotepadWebService;
 using Xunit;
 
 /// <summary>
-/// Hosts the stand-in web services at the BaseAddress of the tests' config while a test class runs.
-/// </summary>
-public sealed class WebServicesFixture : IDisposable
-{
-    private readonly ServiceHost Host = Stubs.WebServices.Open();
-
-    public void Dispose()
-    {
-        Host.Close();
-    }
-}
-
-/// <summary>
 /// The notepad's SOAP client, with its endpoint from config, against the stand-in web services.
 /// </summary>
-public class SilverlightNotepadTests : IClassFixture<WebServicesFixture>
+[Collection("WebServices")]
+public class SilverlightNotepadTests
 {
     private readonly SilverlightNotepadWebServiceSoapClient Client = new SilverlightNotepadWebServiceSoapClient();
 
     /// <summary>
     /// Starts a call and returns the arguments of the Completed event that it raises.
     /// </summary>
-    internal static T Completed<T>(Action<EventHandler<T>> Subscribe, Action Call) where T : AsyncCompletedEventArgs
+    private static T Completed<T>(Action<EventHandler<T>> Subscribe, Action Call) where T : AsyncCompletedEventArgs
     {
         TaskCompletionSource<T> completed = new TaskCompletionSource<T>();
         Subscribe((sender, e) => completed.TrySetResult(e));

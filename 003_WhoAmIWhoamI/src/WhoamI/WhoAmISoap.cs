@@ -68,6 +68,55 @@ namespace WhoAmI.WhoamI
         }
     }
     
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://SilverlightDesktop.net/")]
+    public class UserInfo
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order = 0)]
+        public string UserName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order = 1)]
+        public ArrayOfString Roles;
+        
+        public UserInfo()
+        {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class WhoIAmRequest
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="WhoIAm", Namespace="http://SilverlightDesktop.net/", Order = 0)]
+        public WhoIAmRequestBody Body;
+        
+        public WhoIAmRequest()
+        {
+        }
+        
+        public WhoIAmRequest(WhoIAmRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class WhoIAmResponse
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="WhoIAmResponse", Namespace="http://SilverlightDesktop.net/", Order = 0)]
+        public WhoIAmResponseBody Body;
+        
+        public WhoIAmResponse()
+        {
+        }
+        
+        public WhoIAmResponse(WhoIAmResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+    
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://SilverlightDesktop.net/")]
     public interface WhoAmISoap
     {
