@@ -1,7 +1,7 @@
 using System;
-using System.Configuration;
 using System.Data.Common;
 using System.IO;
+using SilverlightDesktopCore.DAL;
 using Xunit;
 
 /// <summary>
@@ -9,8 +9,6 @@ using Xunit;
 /// </summary>
 public class ApplicationLogTests
 {
-    private readonly ConnectionStringSettings Settings = ConfigurationManager.ConnectionStrings["SilverlightDesktopConnectionString"];
-
     public ApplicationLogTests()
     {
         File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tests.db"));
@@ -18,8 +16,7 @@ public class ApplicationLogTests
 
     private DbConnection Open()
     {
-        DbConnection connection = DbProviderFactories.GetFactory(Settings.ProviderName).CreateConnection();
-        connection.ConnectionString = Settings.ConnectionString;
+        DbConnection connection = new SilverlightDesktopDAL().Connection;
         connection.Open();
         return connection;
     }
